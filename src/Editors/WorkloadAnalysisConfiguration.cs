@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Fluidigm.BioMark.DataModel.Protocol;
+
+namespace ProtocolEditorApp.Editors
+{
+    public partial class WorkloadAnalysisConfiguration : XtraUserControl
+    {
+        public WorkloadAnalysisConfiguration()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Each tile handler only records the clicked tile as tileBarNav's selection; no tab page
+        /// changes here, because xtraTabControl1 holds just the analysis page.
+        /// </summary>
+        private void tileBarItemSamples_ItemClick(object sender, TileItemEventArgs e)
+        {
+            tileBarNav.SelectedItem = tileBarItemSamples;
+        }
+
+        private void tileBarItemAnalysis_ItemClick_1(object sender, TileItemEventArgs e)
+        {
+            tileBarNav.SelectedItem = tileBarItemAnalysis;
+        }
+
+        private void tileBarItemAssays_ItemClick(object sender, TileItemEventArgs e)
+        {
+            tileBarNav.SelectedItem = tileBarItemAssays;
+        }
+    }
+}

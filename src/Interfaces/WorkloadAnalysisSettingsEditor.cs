@@ -1,0 +1,14 @@
+using Fluidigm.BioMark.DataModel.Protocol.Templates;
+using ProtocolEditorApp.UI.WorkloadSettings;
+
+namespace ProtocolEditorApp.Interfaces
+{
+    public interface WorkloadAnalysisSettingsEditor
+    {
+        /// <summary>
+        /// Switches which page of the workload analysis settings editor is shown, selected by page
+        /// name.
+        /// </summary>
+        void SetActivePage(string page);
+    }
+}
