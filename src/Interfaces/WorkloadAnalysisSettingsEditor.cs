@@ -1,5 +1,4 @@
 using Fluidigm.BioMark.DataModel.Protocol.Templates;
-using ProtocolEditorApp.UI.WorkloadSettings;
 
 namespace ProtocolEditorApp.Interfaces
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Fluidigm.BioMark.DataModel.Protocol;
 
 namespace ProtocolEditorApp.Workload

@@ -32,7 +32,7 @@ namespace ProtocolEditorApp.Workload
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.xtraTabPageDispensing = new DevExpress.XtraTab.XtraTabPage();
-            this.chipMappingUI1 = new Pelmemex.BioMark.UIControls.ChipMappingUI();
+            this.chipMappingUI1 = new Fluidigm.BioMark.UIControls.ChipMappingUI();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl3)).BeginInit();
             this.groupControl3.SuspendLayout();
@@ -121,7 +121,7 @@ namespace ProtocolEditorApp.Workload
             // 
             // bindingSourceProtocolWorkload
             // 
-            this.bindingSourceProtocolWorkload.DataSource = typeof(Pelmemex.BioMark.DataModel.Protocol.ProtocolWorkload);
+            this.bindingSourceProtocolWorkload.DataSource = typeof(Fluidigm.BioMark.DataModel.Protocol.ProtocolWorkload);
             // 
             // layoutControlGroup3
             // 
@@ -218,17 +218,17 @@ namespace ProtocolEditorApp.Workload
             // chipMappingUI1
             // 
             this.chipMappingUI1.BackColor = System.Drawing.SystemColors.Control;
-            this.chipMappingUI1.DispensingType = Pelmemex.BioMark.DataModel.Dispensing.DispenseRecording.DispensingType.Sample;
+            this.chipMappingUI1.DispensingType = Fluidigm.BioMark.DataModel.Dispensing.DispenseRecording.DispensingType.Sample;
             this.chipMappingUI1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chipMappingUI1.Location = new System.Drawing.Point(0, 0);
             this.chipMappingUI1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.chipMappingUI1.Name = "chipMappingUI1";
-            this.chipMappingUI1.Pipette = Pelmemex.BioMark.DataModel.Dispensing.DispensingPipette.Single;
+            this.chipMappingUI1.Pipette = Fluidigm.BioMark.DataModel.Dispensing.DispensingPipette.Single;
             this.chipMappingUI1.PipetteDistance = 9F;
-            this.chipMappingUI1.PipetteOrientation = Pelmemex.BioMark.DataModel.Dispensing.DispensingOrientation.Vertical;
+            this.chipMappingUI1.PipetteOrientation = Fluidigm.BioMark.DataModel.Dispensing.DispensingOrientation.Vertical;
             this.chipMappingUI1.ShowTitlePanel = true;
             this.chipMappingUI1.Size = new System.Drawing.Size(617, 284);
-            this.chipMappingUI1.State = Pelmemex.BioMark.UIControls.ChipMappingUI.ControlState.ReadOnly;
+            this.chipMappingUI1.State = Fluidigm.BioMark.UIControls.ChipMappingUI.ControlState.ReadOnly;
             this.chipMappingUI1.TabIndex = 1;
             this.chipMappingUI1.UsedWellColor = System.Drawing.Color.LightGray;
             this.chipMappingUI1.Load += new System.EventHandler(this.chipMappingUI1_Load);
@@ -288,7 +288,7 @@ namespace ProtocolEditorApp.Workload
         private DevExpress.XtraTab.XtraTabPage xtraTabPageReagents;
         private DevExpress.XtraTab.XtraTabPage xtraTabPageDispensing;
         private System.Windows.Forms.BindingSource bindingSourceProtocolWorkload;
-        private Pelmemex.BioMark.UIControls.ChipMappingUI chipMappingUI1;
+        private Fluidigm.BioMark.UIControls.ChipMappingUI chipMappingUI1;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditPlates;

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Pelmemex.BioMark.DataModel;
+using Fluidigm.BioMark.DataModel;
 
 namespace ProtocolEditorApp.Workload
 {
