@@ -73,18 +73,32 @@ namespace ProtocolEditorApp.Tests
         }
 
         /// <summary>
-        /// Runs action, answering every modal window that opens meanwhile through answer; returns
-        /// what was answered.
+        /// Runs action, answering each modal window of the kind that which picks through answer;
+        /// returns what was answered.
         /// </summary>
-        public static List<T> Answering<T>(Func<Form, T> answer, Action action)
+        public static List<T> Answering<T>(Func<Form, bool> which, Func<Form, T> answer, Action action)
         {
             var answered = new List<T>();
             var seen = new HashSet<Form>();
+            Exception failure = null;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    answered.Add(answer(form));
+                // Stopped while answering, so that a window opened by the answer is left to it.
+                timer.Stop();
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && which(f) && seen.Add(f)).ToList())
+                {
+                    try
+                    {
+                        answered.Add(answer(form));
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        form.Close();
+                    }
+                }
+                timer.Start();
             };
             timer.Start();
             try
@@ -95,13 +109,15 @@ namespace ProtocolEditorApp.Tests
             {
                 timer.Dispose();
             }
+            if (failure != null)
+                throw new Exception("Answering a window failed", failure);
             return answered;
         }
 
         /// <summary>Runs action, answering each message box with result; returns their texts.</summary>
         public static List<string> MessageBoxes(DialogResult result, Action action)
         {
-            return Answering(form =>
+            return Answering(form => form.GetType().Name == "MessageBoxForm", form =>
             {
                 var text = form.Text + ": " + Field(form, "msgbox_text");
                 form.DialogResult = result;
@@ -112,7 +128,7 @@ namespace ProtocolEditorApp.Tests
         /// <summary>Runs action, choosing path in the file dialog that it opens.</summary>
         public static void PickFile(string path, Action action)
         {
-            Answering(form =>
+            Answering(form => form.GetType().Name == "DialogForm", form =>
             {
                 var dialog = Field(form, "owner");
                 ((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;

@@ -21,6 +21,7 @@ namespace ProtocolEditorApp.Workload
         public WorkloadReagentEditor()
         {
             InitializeComponent();
+            comboBoxEditPlates.SelectedIndexChanged += (s, e) => UpdateSelectedReagentPlate();
         }
 
         public void SetWorkload(WorkloadDataModel workload)
@@ -195,10 +196,10 @@ namespace ProtocolEditorApp.Workload
                         DataRow dataRow = this.reagentList.NewRow();
 
                         {
+                            dataRow["Inlet"] = inletList[inletIndex];
                             if (isGenotyping)
                             {
                                 dataRow["Name"] = reagentMix.Name;
-                                dataRow["Inlet"] = inletList[inletIndex];
 
                                 if (isGenotyping)
                                 {

@@ -28,6 +28,7 @@ namespace ProtocolEditorApp.Workload
         public WorkloadSampleEditor()
         {
             InitializeComponent();
+            comboBoxEditPlates.SelectedIndexChanged += (s, e) => UpdateSelectedReagentPlate();
         }
 
         public WorkloadDataModel WorkloadModel
@@ -211,10 +212,10 @@ namespace ProtocolEditorApp.Workload
                         ReagentMix rm = selectedRC.GetReagentMix(col + 1, row + 1);
 
                         DataRow dr = this.reagentList.NewRow();
+                        dr["Inlet"] = inletList[index];
                         if (genotypingFlag)
                         {
                             dr["Name"] = rm.Name;
-                            dr["Inlet"] = inletList[index];
                             if (genotypingFlag)
                             {
                                 // The first reagent of the mix fills X and every later one fills
