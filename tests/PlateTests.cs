@@ -63,7 +63,7 @@ namespace ProtocolEditorApp.Tests
         private static List<string> PickPlate(Form window, string path)
         {
             var texts = new List<string>();
-            UI.PickFile(path, () => texts = UI.MessageBoxes(DialogResult.OK, () => UI.Click(UI.Find<ButtonEdit>(window, "buttonEditReagentPlate"), "…")));
+            UI.PickFile(path, () => texts = UI.MessageBoxes(DialogResult.OK, () => UI.Click(UI.Find<ButtonEdit>(window, "buttonEditReagentPlate"), "...")));
             UI.Pump();
             return texts;
         }
@@ -124,6 +124,11 @@ namespace ProtocolEditorApp.Tests
                 for (int i = 0; i < 50 && UI.Find<Label>(map, "titlePanel").Text == ""; ++i)
                     UI.Pump();
                 Assert.Equal("Sample map", UI.Find<Label>(map, "titlePanel").Text);
+                using (var picture = new System.Drawing.Bitmap(map.Width, map.Height))
+                {
+                    map.DrawToBitmap(picture, new System.Drawing.Rectangle(0, 0, map.Width, map.Height));
+                    Assert.Contains(Enumerable.Range(0, map.Height / 2), y => picture.GetPixel(picture.Width / 8, y).ToArgb() == map.UsedWellColor.ToArgb());
+                }
 
                 combo.SelectedItem = combo.Properties.Items[0];
                 UI.Pump();

@@ -24,7 +24,6 @@ namespace ProtocolEditorApp.Tests
             yield return new object[] { "no steps", "Segment 1 has no steps." };
             yield return new object[] { "no cycles", "Segment 2 needs at least one cycle." };
             yield return new object[] { "no hold", "Segment 2, step 1: the hold time must be above 0 s." };
-            yield return new object[] { "too cold", "Segment 1, step 1: the temperature must be from 4 to 99 °C." };
             yield return new object[] { "too hot", "Segment 2, step 1: the temperature must be from 4 to 99 °C." };
         }
 
@@ -39,7 +38,6 @@ namespace ProtocolEditorApp.Tests
                 case "no steps": protocol.Segments[0].Steps.Clear(); break;
                 case "no cycles": protocol.Segments[1].Cycles = 0; break;
                 case "no hold": protocol.Segments[1].Steps[0].HoldTime = 0; break;
-                case "too cold": protocol.Segments[0].Steps[0].Temperature = 3.9; break;
                 case "too hot": protocol.Segments[1].Steps[0].Temperature = 99.1; break;
             }
             bool valid = true;

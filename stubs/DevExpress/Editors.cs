@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
@@ -19,6 +20,11 @@ namespace DevExpress.XtraEditors
 
     public class XtraUserControl : UserControl
     {
+        /// <summary>
+        /// Only stored: the designers' positions and sizes stand as they are, whatever font this
+        /// machine substitutes for the one they were laid out with.
+        /// </summary>
+        public new AutoScaleMode AutoScaleMode { get; set; }
     }
 
     public class ImageOptions
@@ -104,13 +110,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A text editor with buttons at its right; a click on it or a button raises Click.</summary>
     public class ButtonEdit : TextEdit
     {
-        private readonly FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
-
-        public ButtonEdit()
-        {
-            Controls.Add(buttonPanel);
-        }
-
         protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemButtonEdit();
 
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
@@ -118,20 +117,21 @@ namespace DevExpress.XtraEditors
         internal override void ApplyProperties()
         {
             base.ApplyProperties();
-            buttonPanel.Controls.Clear();
+            foreach (var old in Controls.OfType<Button>().ToList())
+                old.Dispose();
             foreach (EditorButton editorButton in Properties.Buttons)
             {
                 var button = new Button
                 {
-                    Text = editorButton.Kind == ButtonPredefines.Combo ? "▼" : "…",
+                    Text = editorButton.Kind == ButtonPredefines.Combo ? "▼" : "...",
+                    Dock = DockStyle.Right,
                     Width = 22,
-                    Height = 20,
-                    Margin = Padding.Empty,
                     FlatStyle = FlatStyle.Flat,
-                    TabStop = false
+                    TabStop = false,
+                    Cursor = Cursors.Default
                 };
                 button.Click += (s, e) => OnClick(e);
-                buttonPanel.Controls.Add(button);
+                Controls.Add(button);
             }
         }
     }
