@@ -1,8 +1,6 @@
 // Stand-in for the DevExpress WinForms controls (not served by any registry here): the editors,
 // built on the System.Windows.Forms text box, label and group box.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -297,74 +295,24 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemButtonEdit()
         {
-            Buttons = new EditorButtonCollection(this);
+            Buttons = new OwnedCollection<EditorButton>(button => Owner?.ApplyProperties());
         }
 
-        public EditorButtonCollection Buttons { get; }
-    }
-
-    public class EditorButtonCollection : IEnumerable
-    {
-        private readonly List<EditorButton> buttons = new List<EditorButton>();
-        private readonly RepositoryItemTextEdit properties;
-
-        internal EditorButtonCollection(RepositoryItemTextEdit properties)
-        {
-            this.properties = properties;
-        }
-
-        public void AddRange(EditorButton[] newButtons)
-        {
-            buttons.AddRange(newButtons);
-            properties.Owner?.ApplyProperties();
-        }
-
-        public IEnumerator GetEnumerator() => buttons.GetEnumerator();
+        public OwnedCollection<EditorButton> Buttons { get; }
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         public RepositoryItemComboBox()
         {
-            Items = new ComboBoxItemCollection(this);
+            Items = new OwnedCollection<object>(cleared: old => (Owner as ComboBoxEdit)?.SelectIndex(-1));
         }
 
-        public ComboBoxItemCollection Items { get; }
+        public OwnedCollection<object> Items { get; }
 
         public event CustomItemDisplayTextEventHandler CustomItemDisplayText;
 
         internal void RaiseCustomItemDisplayText(object sender, CustomItemDisplayTextEventArgs e) => CustomItemDisplayText?.Invoke(sender, e);
-    }
-
-    public class ComboBoxItemCollection
-    {
-        private readonly List<object> items = new List<object>();
-        private readonly RepositoryItemComboBox properties;
-
-        internal ComboBoxItemCollection(RepositoryItemComboBox properties)
-        {
-            this.properties = properties;
-        }
-
-        public int Count => items.Count;
-
-        public object this[int index] => items[index];
-
-        public int IndexOf(object item) => items.IndexOf(item);
-
-        public void Add(object item) => items.Add(item);
-
-        public void AddRange(IEnumerable newItems)
-        {
-            foreach (var item in newItems)
-                items.Add(item);
-        }
-
-        public void Clear()
-        {
-            items.Clear();
-            (properties.Owner as ComboBoxEdit)?.SelectIndex(-1);
-        }
     }
 }
 

@@ -1,19 +1,12 @@
 // Stand-in for the DevExpress WinForms controls (not served by any registry here): a grid that
 // shows its DataSource through a System.Windows.Forms DataGridView.
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class ViewCollection
-    {
-        private readonly List<BaseView> views = new List<BaseView>();
-
-        public void AddRange(BaseView[] newViews) => views.AddRange(newViews);
-    }
-
     /// <summary>Shows the rows and columns of its DataSource; its main view sets whether it can be edited.</summary>
     public class GridControl : DataGridView
     {
@@ -26,7 +19,7 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView MainView { get; set; }
-        public ViewCollection ViewCollection { get; } = new ViewCollection();
+        public OwnedCollection<BaseView> ViewCollection { get; } = new OwnedCollection<BaseView>();
     }
 }
 

@@ -1,7 +1,5 @@
 // Stand-in for the DevExpress WinForms controls (not served by any registry here): a layout
 // control whose controls stay where the designer placed them; each item draws its caption.
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -81,40 +79,16 @@ namespace DevExpress.XtraLayout
     {
     }
 
-    public class LayoutItemCollection : IEnumerable<BaseLayoutItem>
-    {
-        private readonly List<BaseLayoutItem> items = new List<BaseLayoutItem>();
-        private readonly LayoutControlGroup group;
-
-        internal LayoutItemCollection(LayoutControlGroup group)
-        {
-            this.group = group;
-        }
-
-        public void AddRange(BaseLayoutItem[] newItems)
-        {
-            foreach (var item in newItems)
-            {
-                item.Parent = group;
-                items.Add(item);
-            }
-        }
-
-        public IEnumerator<BaseLayoutItem> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-    }
-
     public class LayoutControlGroup : BaseLayoutItem
     {
         public LayoutControlGroup()
         {
-            Items = new LayoutItemCollection(this);
+            Items = new OwnedCollection<BaseLayoutItem>(item => item.Parent = this);
         }
 
         internal LayoutControl Owner { get; set; }
 
-        public LayoutItemCollection Items { get; }
+        public OwnedCollection<BaseLayoutItem> Items { get; }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; }
     }

@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress WinForms controls (not served by any registry here): a tab control
 // that shows its selected page under a strip of page headers.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -49,44 +48,6 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public class XtraTabPageCollection : IEnumerable<XtraTabPage>
-    {
-        private readonly List<XtraTabPage> pages = new List<XtraTabPage>();
-        private readonly XtraTabControl owner;
-
-        internal XtraTabPageCollection(XtraTabControl owner)
-        {
-            this.owner = owner;
-        }
-
-        public int Count => pages.Count;
-
-        public XtraTabPage this[int index] => pages[index];
-
-        public void Add(XtraTabPage page)
-        {
-            pages.Add(page);
-            owner.OnPageAdded(page);
-        }
-
-        public void AddRange(XtraTabPage[] newPages)
-        {
-            foreach (var page in newPages)
-                Add(page);
-        }
-
-        public void Clear()
-        {
-            var old = pages.ToList();
-            pages.Clear();
-            owner.OnPagesCleared(old);
-        }
-
-        public IEnumerator<XtraTabPage> GetEnumerator() => pages.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-    }
-
     /// <summary>
     /// Shows the selected page; a header strip holds one button per visible page unless
     /// ShowTabHeader is False.
@@ -100,11 +61,11 @@ namespace DevExpress.XtraTab
 
         public XtraTabControl()
         {
-            TabPages = new XtraTabPageCollection(this);
+            TabPages = new OwnedCollection<XtraTabPage>(OnPageAdded, OnPagesCleared);
             Controls.Add(headerStrip);
         }
 
-        public XtraTabPageCollection TabPages { get; }
+        public OwnedCollection<XtraTabPage> TabPages { get; }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
 
@@ -133,7 +94,7 @@ namespace DevExpress.XtraTab
             }
         }
 
-        internal void OnPageAdded(XtraTabPage page)
+        private void OnPageAdded(XtraTabPage page)
         {
             page.TabControl = this;
             page.Visible = false;
@@ -144,7 +105,7 @@ namespace DevExpress.XtraTab
             PerformLayout();
         }
 
-        internal void OnPagesCleared(IEnumerable<XtraTabPage> oldPages)
+        private void OnPagesCleared(List<XtraTabPage> oldPages)
         {
             foreach (var page in oldPages)
             {

@@ -1,8 +1,6 @@
 // Stand-in for the DevExpress WinForms controls (not served by any registry here): a tile bar
 // that shows one clickable tile per visible item of its groups.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -41,28 +39,6 @@ namespace DevExpress.XtraEditors
         public TileItemElementImageOptions ImageOptions { get; } = new TileItemElementImageOptions();
     }
 
-    public class TileItemElementCollection : IEnumerable<TileItemElement>
-    {
-        private readonly List<TileItemElement> elements = new List<TileItemElement>();
-        private readonly TileItem item;
-
-        internal TileItemElementCollection(TileItem item)
-        {
-            this.item = item;
-        }
-
-        public void Add(TileItemElement element)
-        {
-            element.Item = item;
-            elements.Add(element);
-            item.Changed();
-        }
-
-        public IEnumerator<TileItemElement> GetEnumerator() => elements.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-    }
-
     public class TileItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
@@ -88,12 +64,16 @@ namespace DevExpress.XtraEditors
 
         public TileItem()
         {
-            Elements = new TileItemElementCollection(this);
+            Elements = new OwnedCollection<TileItemElement>(element =>
+            {
+                element.Item = this;
+                Changed();
+            });
         }
 
         internal TileBarGroup Group { get; set; }
 
-        public TileItemElementCollection Elements { get; }
+        public OwnedCollection<TileItemElement> Elements { get; }
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
         public int Id { get; set; }
         public string Name { get; set; }
@@ -135,69 +115,25 @@ namespace DevExpress.XtraBars.Navigation
         public TileBarDropDownOptions DropDownOptions { get; } = new TileBarDropDownOptions();
     }
 
-    public class TileBarItemCollection : IEnumerable<TileBarItem>
-    {
-        private readonly List<TileBarItem> items = new List<TileBarItem>();
-        private readonly TileBarGroup group;
-
-        internal TileBarItemCollection(TileBarGroup group)
-        {
-            this.group = group;
-        }
-
-        public void Add(TileBarItem item)
-        {
-            item.Group = group;
-            items.Add(item);
-            group.Bar?.UpdateTiles();
-        }
-
-        public void Clear()
-        {
-            foreach (var item in items)
-                item.Group = null;
-            items.Clear();
-            group.Bar?.UpdateTiles();
-        }
-
-        public IEnumerator<TileBarItem> GetEnumerator() => items.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-    }
-
     public class TileBarGroup : Component
     {
         public TileBarGroup()
         {
-            Items = new TileBarItemCollection(this);
+            Items = new OwnedCollection<TileBarItem>(item =>
+            {
+                item.Group = this;
+                Bar?.UpdateTiles();
+            }, old =>
+            {
+                old.ForEach(item => item.Group = null);
+                Bar?.UpdateTiles();
+            });
         }
 
         internal TileBar Bar { get; set; }
 
-        public TileBarItemCollection Items { get; }
+        public OwnedCollection<TileBarItem> Items { get; }
         public string Name { get; set; }
-    }
-
-    public class TileBarGroupCollection : IEnumerable<TileBarGroup>
-    {
-        private readonly List<TileBarGroup> groups = new List<TileBarGroup>();
-        private readonly TileBar bar;
-
-        internal TileBarGroupCollection(TileBar bar)
-        {
-            this.bar = bar;
-        }
-
-        public void Add(TileBarGroup group)
-        {
-            group.Bar = bar;
-            groups.Add(group);
-            bar.UpdateTiles();
-        }
-
-        public IEnumerator<TileBarGroup> GetEnumerator() => groups.GetEnumerator();
-
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     /// <summary>
@@ -210,10 +146,14 @@ namespace DevExpress.XtraBars.Navigation
 
         public TileBar()
         {
-            Groups = new TileBarGroupCollection(this);
+            Groups = new OwnedCollection<TileBarGroup>(group =>
+            {
+                group.Bar = this;
+                UpdateTiles();
+            });
         }
 
-        public TileBarGroupCollection Groups { get; }
+        public OwnedCollection<TileBarGroup> Groups { get; }
         public bool AllowSelectedItem { get; set; }
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
         public TileBarDropDownOptions DropDownOptions { get; } = new TileBarDropDownOptions();

@@ -1,9 +1,55 @@
 // Stand-in for the DevExpress WinForms controls (not served by any registry here): the shared
 // enums and appearance settings that the designers set. Appearance values are only stored.
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 
 namespace DevExpress.Utils
 {
+    /// <summary>The collections of the controls: a list that tells its owner what is added and cleared.</summary>
+    public class OwnedCollection<T> : IEnumerable<T>
+    {
+        private readonly List<T> items = new List<T>();
+        private readonly Action<T> added;
+        private readonly Action<List<T>> cleared;
+
+        internal OwnedCollection(Action<T> added = null, Action<List<T>> cleared = null)
+        {
+            this.added = added;
+            this.cleared = cleared;
+        }
+
+        public int Count => items.Count;
+
+        public T this[int index] => items[index];
+
+        public int IndexOf(T item) => items.IndexOf(item);
+
+        public void Add(T item)
+        {
+            items.Add(item);
+            added?.Invoke(item);
+        }
+
+        public void AddRange(IEnumerable<T> newItems)
+        {
+            foreach (var item in newItems)
+                Add(item);
+        }
+
+        public void Clear()
+        {
+            var old = new List<T>(items);
+            items.Clear();
+            cleared?.Invoke(old);
+        }
+
+        public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
     public enum DefaultBoolean { Default, True, False }
 
     public enum VertAlignment { Default, Top, Center, Bottom }
