@@ -15,5 +15,16 @@ namespace ProtocolEditorApp.Tests
                 Assert.StartsWith("Gene Expression -", form.Text);
             }
         }
+
+        [Fact]
+        public void FileOpenShowsTheChosenPreset()
+        {
+            using (var form = UI.Open(UI.Shipped("GeneExpression.preset")))
+            {
+                UI.PickFile(UI.Shipped("SNPGenotyping.preset"), () => UI.ClickMenu(form, "File", "Open..."));
+                Assert.Equal("SNP Genotyping", UI.Find<TextEdit>(form, "textEditWorkloadName").Text);
+                Assert.Equal("SNP Genotyping - Protocol Editor", form.Text);
+            }
+        }
     }
 }
