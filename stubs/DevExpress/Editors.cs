@@ -47,7 +47,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A one-line text editor; EditValue is its text.</summary>
     public class TextEdit : TextBox
     {
-        private RepositoryItemTextEdit properties;
+        private readonly RepositoryItemTextEdit properties;
 
         public TextEdit()
         {
@@ -117,7 +117,7 @@ namespace DevExpress.XtraEditors
             base.ApplyProperties();
             foreach (var old in Controls.OfType<Button>().ToList())
                 old.Dispose();
-            foreach (EditorButton editorButton in Properties.Buttons)
+            foreach (var editorButton in Properties.Buttons)
             {
                 var button = new Button
                 {
