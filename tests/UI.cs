@@ -131,6 +131,7 @@ namespace ProtocolEditorApp.Tests
             Answering(form => form.GetType().Name == "DialogForm", form =>
             {
                 var dialog = Field(form, "owner");
+                typeof(FileDialog).GetMethod("SetFileAndDirectory", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { path });
                 ((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;
                 ((Button)Field(dialog, "openSaveButton")).PerformClick();
                 return path;
