@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -63,6 +64,7 @@ namespace Fluidigm.BioMark.UIControls
             int rows = recording.Wells.Max(w => w.Row);
             int top = ShowTitlePanel ? titlePanel.Height : 0;
             int size = System.Math.Max(4, System.Math.Min((Width - 8) / columns, (Height - top - 8) / rows));
+            var usedWells = new HashSet<(int, int)>(recording.Wells.Select(w => (w.Column, w.Row)));
             using (var used = new SolidBrush(UsedWellColor))
             {
                 for (int col = 1; col <= columns; ++col)
@@ -70,7 +72,7 @@ namespace Fluidigm.BioMark.UIControls
                     for (int row = 1; row <= rows; ++row)
                     {
                         var well = new Rectangle(4 + (col - 1) * size, top + 4 + (row - 1) * size, size - 2, size - 2);
-                        if (recording.Wells.Any(w => w.Column == col && w.Row == row))
+                        if (usedWells.Contains((col, row)))
                             e.Graphics.FillEllipse(used, well);
                         e.Graphics.DrawEllipse(Pens.Gray, well);
                     }
