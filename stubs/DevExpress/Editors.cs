@@ -30,16 +30,11 @@ namespace DevExpress.XtraEditors
         public SvgImage SvgImage { get; set; }
     }
 
-    public class CustomItemDisplayTextEventArgs : EventArgs
+    public class CustomItemDisplayTextEventArgs : CustomDisplayTextEventArgs
     {
-        public CustomItemDisplayTextEventArgs(object value, string displayText)
+        public CustomItemDisplayTextEventArgs(object value, string displayText) : base(value, displayText)
         {
-            Value = value;
-            DisplayText = displayText;
         }
-
-        public object Value { get; }
-        public string DisplayText { get; set; }
     }
 
     public delegate void CustomItemDisplayTextEventHandler(object sender, CustomItemDisplayTextEventArgs e);
