@@ -57,11 +57,11 @@ namespace ProtocolEditorApp.Tests
         public static T Find<T>(Control root, string name) where T : Control => root.Controls.Find(name, true).OfType<T>().First();
 
         /// <summary>The tiles (or tab headers) shown inside a control, by their text.</summary>
-        public static string[] Buttons(Control bar) => bar.Controls.Cast<Control>().SelectMany(c => c is Button ? new[] { c } : c.Controls.Cast<Control>()).OfType<Button>().Where(b => b.Visible).Select(b => b.Text).ToArray();
+        public static string[] Buttons(Control bar) => ButtonsIn(bar).Where(b => b.Visible).Select(b => b.Text).ToArray();
 
         public static void Click(Control bar, string text)
         {
-            bar.Controls.Cast<Control>().SelectMany(c => c is Button ? new[] { c } : c.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == text).PerformClick();
+            ButtonsIn(bar).First(b => b.Text == text).PerformClick();
             Pump();
         }
 
@@ -137,6 +137,8 @@ namespace ProtocolEditorApp.Tests
                 return path;
             }, action);
         }
+
+        private static IEnumerable<Button> ButtonsIn(Control bar) => bar.Controls.Cast<Control>().SelectMany(c => c is Button ? new[] { c } : c.Controls.Cast<Control>()).OfType<Button>();
 
         private static object Field(object target, string name)
         {
