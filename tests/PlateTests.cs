@@ -106,34 +106,41 @@ namespace ProtocolEditorApp.Tests
         public void SamplePlateShowsItsDispensingMapAndTheComboSwitchesPlates()
         {
             var path = File(TwoPlates);
-            InPlateWindow(UI.Shipped("GeneExpression.preset"), "Sample Plate...", (window, model) =>
+            foreach (var menuItem in new[] { "Assay Plate...", "Sample Plate..." })
             {
-                Assert.Empty(PickPlate(window, path));
-                var combo = UI.Find<ComboBoxEdit>(window, "comboBoxEditPlates");
-                Assert.Equal(2, combo.Properties.Items.Count);
-                Assert.Equal("Assay Detector Inlets", combo.Text);
-                Assert.False(UI.Find<XtraTabPage>(window, "xtraTabPageDispensing").PageVisible);
-
-                combo.SelectedItem = combo.Properties.Items[1];
-                UI.Pump();
-                Assert.Equal("Samples", combo.Text);
-                Assert.Equal(new[] { "Inlet|Name|Type|Ref", "A1|Liver|Assay|Liver-ref" }, Rows(window));
-                Assert.True(UI.Find<XtraTabPage>(window, "xtraTabPageDispensing").PageVisible);
-                Assert.Equal("Sample map", UI.Find<TextEdit>(window, "textEditDispensingMap").Text);
-                var map = UI.Find<ChipMappingUI>(window, "chipMappingUI1");
-                for (int i = 0; i < 50 && UI.Find<Label>(map, "titlePanel").Text == ""; ++i)
-                    UI.Pump();
-                Assert.Equal("Sample map", UI.Find<Label>(map, "titlePanel").Text);
-                using (var picture = new System.Drawing.Bitmap(map.Width, map.Height))
+                InPlateWindow(UI.Shipped("GeneExpression.preset"), menuItem, (window, model) =>
                 {
-                    map.DrawToBitmap(picture, new System.Drawing.Rectangle(0, 0, map.Width, map.Height));
-                    Assert.Contains(Enumerable.Range(0, map.Height / 2), y => picture.GetPixel(picture.Width / 8, y).ToArgb() == map.UsedWellColor.ToArgb());
-                }
+                    Assert.Empty(PickPlate(window, path));
+                    var combo = UI.Find<ComboBoxEdit>(window, "comboBoxEditPlates");
+                    Assert.Equal(2, combo.Properties.Items.Count);
+                    Assert.Equal("Assay Detector Inlets", combo.Text);
+                    Assert.False(UI.Find<XtraTabPage>(window, "xtraTabPageDispensing").PageVisible);
+                    var map = UI.Find<ChipMappingUI>(window, "chipMappingUI1");
+                    var title = UI.Find<Label>(map, "titlePanel");
+                    var titleThreads = new List<System.Threading.Thread>();
+                    title.TextChanged += (s, e) => titleThreads.Add(System.Threading.Thread.CurrentThread);
 
-                combo.SelectedItem = combo.Properties.Items[0];
-                UI.Pump();
-                Assert.False(UI.Find<XtraTabPage>(window, "xtraTabPageDispensing").PageVisible);
-            });
+                    combo.SelectedItem = combo.Properties.Items[1];
+                    UI.Pump();
+                    Assert.Equal("Samples", combo.Text);
+                    Assert.Equal(new[] { "Inlet|Name|Type|Ref", "A1|Liver|Assay|Liver-ref" }, Rows(window));
+                    Assert.True(UI.Find<XtraTabPage>(window, "xtraTabPageDispensing").PageVisible);
+                    Assert.Equal("Sample map", UI.Find<TextEdit>(window, "textEditDispensingMap").Text);
+                    Assert.Equal("Sample map", title.Text);
+                    // The map is drawn by the window's own thread, not from a worker thread.
+                    Assert.All(titleThreads, thread => Assert.Same(System.Threading.Thread.CurrentThread, thread));
+                    using (var picture = new System.Drawing.Bitmap(map.Width, map.Height))
+                    {
+                        map.DrawToBitmap(picture, new System.Drawing.Rectangle(0, 0, map.Width, map.Height));
+                        Assert.Contains(Enumerable.Range(0, map.Height / 2), y => picture.GetPixel(picture.Width / 8, y).ToArgb() == map.UsedWellColor.ToArgb());
+                    }
+
+                    combo.SelectedItem = combo.Properties.Items[0];
+                    UI.Pump();
+                    Assert.False(UI.Find<XtraTabPage>(window, "xtraTabPageDispensing").PageVisible);
+                    Assert.Equal("", title.Text);
+                });
+            }
         }
 
         public static IEnumerable<object[]> Rejected()

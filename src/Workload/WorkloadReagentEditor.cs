@@ -140,9 +140,7 @@ namespace ProtocolEditorApp.Workload
             else
             {
                 this.xtraTabPageDispensing.PageVisible = true;
-                // The mapping view is loaded on a thread-pool thread, so this method returns
-                // before the dispensing map is drawn.
-                Task.Run(() => this.chipMappingUI1.LoadRecording(selectedRC.ToChipContainerMapping));
+                this.chipMappingUI1.LoadRecording(selectedRC.ToChipContainerMapping);
             }
 
             this.reagentList = new System.Data.DataTable();

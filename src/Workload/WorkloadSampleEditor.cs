@@ -165,7 +165,7 @@ namespace ProtocolEditorApp.Workload
             {
                 xtraTabPageDispensing.PageVisible = true;
 
-                Task.Run(() => { chipMappingUI1.LoadRecording(selectedRC.ToChipContainerMapping); });
+                chipMappingUI1.LoadRecording(selectedRC.ToChipContainerMapping);
             }
 
             this.reagentList = new DataTable();
