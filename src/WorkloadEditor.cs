@@ -94,7 +94,7 @@ namespace ProtocolEditorApp
                 if (!string.IsNullOrWhiteSpace(this.workloadModel.PresetApplicationType))
                 {
                     var filePath = this.workloadModel.PresetApplicationType + "ThermoProtocolModel.xml";
-                    if (System.IO.File.Exists(XML_FILE_PATH.ThermoProtocolModelTemplatesXmlFile))
+                    if (System.IO.File.Exists(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(XML_FILE_PATH.ThermoProtocolModelTemplatesXmlFile), filePath)))
                     {
                         XML_FILE_PATH.ThermoProtocolModelTemplatesXmlFileName = filePath;
                     }

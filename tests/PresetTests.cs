@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
+using Fluidigm.BioMark.Common;
 using Fluidigm.BioMark.DataModel.Protocol;
 using Xunit;
 
@@ -114,6 +115,27 @@ namespace ProtocolEditorApp.Tests
                 UI.Click(UI.Find<TileBar>(two, "tileBarNav"), "Thermal Protocol");
                 Assert.Empty(UI.Buttons(UI.Find<XtraTabControl>(one, "xtraTabControlThermalProtocols")));
                 Assert.Equal(new[] { "First", "Second" }, UI.Buttons(UI.Find<XtraTabControl>(two, "xtraTabControlThermalProtocols")));
+            }
+        }
+
+        [Fact]
+        public void TemplatesFileOfTheApplicationTypeIsTakenOnlyWhereItExists()
+        {
+            var defaultFile = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ThermoProtocolModel.xml");
+            var typeFile = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Gene ExpressionThermoProtocolModel.xml");
+            File.WriteAllText(defaultFile, "<ThermoProtocolModel />");
+            try
+            {
+                using (UI.Open(UI.Shipped("GeneExpression.preset")))
+                    Assert.Equal("ThermoProtocolModel.xml", XML_FILE_PATH.ThermoProtocolModelTemplatesXmlFileName);
+                File.WriteAllText(typeFile, "<ThermoProtocolModel />");
+                using (UI.Open(UI.Shipped("GeneExpression.preset")))
+                    Assert.Equal("Gene ExpressionThermoProtocolModel.xml", XML_FILE_PATH.ThermoProtocolModelTemplatesXmlFileName);
+            }
+            finally
+            {
+                File.Delete(defaultFile);
+                File.Delete(typeFile);
             }
         }
 
