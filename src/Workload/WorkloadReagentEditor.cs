@@ -33,84 +33,85 @@ namespace ProtocolEditorApp.Workload
 
         private void buttonEditReagentPlate_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofDlg = new OpenFileDialog();
-
-            ofDlg.Filter = "Plate Definition File (*.plt)|*.plt";
-            if (ofDlg.ShowDialog() != DialogResult.OK)
+            using (OpenFileDialog ofDlg = new OpenFileDialog())
             {
-                return;
-            }
-
-            this.UseWaitCursor = true;
-            try
-            {
-                DetectorContainer detectorContainer = ContainerBase.Open(ofDlg.FileName) as DetectorContainer;
-                // Files that do not open as a DetectorContainer with detector mixes are rejected
-                // before any state is changed, so a failed pick leaves the current plate and file
-                // name untouched.
-                if (detectorContainer == null || detectorContainer.detectorMixContents == null)
+                ofDlg.Filter = "Plate Definition File (*.plt)|*.plt";
+                if (ofDlg.ShowDialog() != DialogResult.OK)
                 {
-                    throw new Exception("Invalid Reagent Plate file");
+                    return;
                 }
 
-                List<ReagentContainer> containers = new List<ReagentContainer>();
-                // A single-plate file is itself the reagent container; otherwise each source plate
-                // is listed separately in the plate combo.
-                if (detectorContainer.NumberofSourcePlates == 1)
+                this.UseWaitCursor = true;
+                try
                 {
-                    containers.Add(detectorContainer);
-                }
-                else
-                {
-                    foreach (var childContainer in detectorContainer.SourcePlates)
+                    DetectorContainer detectorContainer = ContainerBase.Open(ofDlg.FileName) as DetectorContainer;
+                    // Files that do not open as a DetectorContainer with detector mixes are rejected
+                    // before any state is changed, so a failed pick leaves the current plate and file
+                    // name untouched.
+                    if (detectorContainer == null || detectorContainer.detectorMixContents == null)
                     {
-                        containers.Add(childContainer as ReagentContainer);
+                        throw new Exception("Invalid Reagent Plate file");
                     }
-                }
 
-                // validate the reagent containers to the anmalysis
-                foreach(var rc in containers)
-                {
-                    // Standard-format plates must match the chip's reagent grid exactly in rows
-                    // and columns; sample plates are checked by well layout ID instead, and only
-                    // when they carry a chip mapping.
-                    if (rc.ContainerType == eContainerType.RT_PCR_Standard_Format)
+                    List<ReagentContainer> containers = new List<ReagentContainer>();
+                    // A single-plate file is itself the reagent container; otherwise each source plate
+                    // is listed separately in the plate combo.
+                    if (detectorContainer.NumberofSourcePlates == 1)
                     {
-                        if (rc.iNumberOfColumns != workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.reagentContainer.iNumberOfColumns ||
-                            rc.iNumberOfRows != workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.reagentContainer.iNumberOfRows)
+                        containers.Add(detectorContainer);
+                    }
+                    else
+                    {
+                        foreach (var childContainer in detectorContainer.SourcePlates)
                         {
-                            throw new Exception("Invalid Reagent Plate file for the Chip Run.");
+                            containers.Add(childContainer as ReagentContainer);
                         }
                     }
-                    else if(rc.ContainerType == eContainerType.Sample_Plate)
+
+                    // validate the reagent containers to the anmalysis
+                    foreach(var rc in containers)
                     {
-                        if (rc.ToChipContainerMapping != null)
+                        // Standard-format plates must match the chip's reagent grid exactly in rows
+                        // and columns; sample plates are checked by well layout ID instead, and only
+                        // when they carry a chip mapping.
+                        if (rc.ContainerType == eContainerType.RT_PCR_Standard_Format)
                         {
-                            if (rc.ToChipContainerMapping.TargetPlateDefinition.SampleReagentWellLayoutID !=
-                                workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.SampleReagentWellLayoutID)
+                            if (rc.iNumberOfColumns != workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.reagentContainer.iNumberOfColumns ||
+                                rc.iNumberOfRows != workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.reagentContainer.iNumberOfRows)
                             {
                                 throw new Exception("Invalid Reagent Plate file for the Chip Run.");
                             }
                         }
+                        else if(rc.ContainerType == eContainerType.Sample_Plate)
+                        {
+                            if (rc.ToChipContainerMapping != null)
+                            {
+                                if (rc.ToChipContainerMapping.TargetPlateDefinition.SampleReagentWellLayoutID !=
+                                    workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.SampleReagentWellLayoutID)
+                                {
+                                    throw new Exception("Invalid Reagent Plate file for the Chip Run.");
+                                }
+                            }
+                        }
                     }
-                }
 
-                this.workloadModel.PrimaryAnalysis.ReagentPlateDefinitionFileName = Path.GetFileName(ofDlg.FileName);
-                this.bindingSourceProtocolWorkload.ResetBindings(false);
-                // The file is opened a second time here, so the model gets its own
-                // DetectorContainer object, separate from the one whose source plates fill the
-                // combo.
-                this.workloadModel.PrimaryAnalysis.DetectorContainer = ContainerBase.Open(ofDlg.FileName) as DetectorContainer;
-                this.reagentContainers = containers;
-                this.UpdateReagentPlates();
-                // The wait cursor is reset in both paths because any failure above jumps to the
-                // catch block, which shows the message to the user.
-                this.UseWaitCursor = false;
-            }
-            catch(Exception ex)
-            {
-                this.UseWaitCursor = false;
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+                    this.workloadModel.PrimaryAnalysis.ReagentPlateDefinitionFileName = Path.GetFileName(ofDlg.FileName);
+                    this.bindingSourceProtocolWorkload.ResetBindings(false);
+                    // The file is opened a second time here, so the model gets its own
+                    // DetectorContainer object, separate from the one whose source plates fill the
+                    // combo.
+                    this.workloadModel.PrimaryAnalysis.DetectorContainer = ContainerBase.Open(ofDlg.FileName) as DetectorContainer;
+                    this.reagentContainers = containers;
+                    this.UpdateReagentPlates();
+                    // The wait cursor is reset in both paths because any failure above jumps to the
+                    // catch block, which shows the message to the user.
+                    this.UseWaitCursor = false;
+                }
+                catch(Exception ex)
+                {
+                    this.UseWaitCursor = false;
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+                }
             }
         }
 

@@ -54,80 +54,82 @@ namespace ProtocolEditorApp.Workload
 
         private void buttonEditReagentPlate_Click(object sender, EventArgs e)
         {
-            OpenFileDialog chipFileSelector = new OpenFileDialog();
-            chipFileSelector.Filter = "Plate Definition File (*.plt)|*.plt";
-            if (chipFileSelector.ShowDialog() != DialogResult.OK) return;
-            this.UseWaitCursor = true;
-
-            try
+            using (OpenFileDialog chipFileSelector = new OpenFileDialog())
             {
-                DetectorContainer detContainer = ContainerBase.Open(chipFileSelector.FileName) as DetectorContainer;
-                if (detContainer == null || detContainer.detectorMixContents == null) throw new Exception("Invalid Reagent Plate file");
+                chipFileSelector.Filter = "Plate Definition File (*.plt)|*.plt";
+                if (chipFileSelector.ShowDialog() != DialogResult.OK) return;
+                this.UseWaitCursor = true;
 
-                List<ReagentContainer> newReagentContainers = new List<ReagentContainer>();
+                try
+                {
+                    DetectorContainer detContainer = ContainerBase.Open(chipFileSelector.FileName) as DetectorContainer;
+                    if (detContainer == null || detContainer.detectorMixContents == null) throw new Exception("Invalid Reagent Plate file");
 
-                // A file with one source plate is itself the only container; otherwise each of its
-                // source plates is listed on its own.
-                if (detContainer.NumberofSourcePlates == 1)
-                {
-                    newReagentContainers.Add(detContainer);
-                }
-                else
-                {
-                    foreach (var container in detContainer.SourcePlates)
+                    List<ReagentContainer> newReagentContainers = new List<ReagentContainer>();
+
+                    // A file with one source plate is itself the only container; otherwise each of its
+                    // source plates is listed on its own.
+                    if (detContainer.NumberofSourcePlates == 1)
                     {
-                        newReagentContainers.Add(container as ReagentContainer);
+                        newReagentContainers.Add(detContainer);
                     }
-                }
-
-                // Every plate must pass before anything is stored, so a rejected file leaves the
-                // model and the shown plates as they were.
-                foreach (var newReagentContainer in newReagentContainers)
-                {
-                    if (newReagentContainer.ContainerType == eContainerType.AssayDetector)
+                    else
                     {
-                        // A detector plate must have exactly the row and column count of the
-                        // chip's reagent container.
-                        if (newReagentContainer.iNumberOfColumns != this.workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.reagentContainer.iNumberOfColumns
-                            || newReagentContainer.iNumberOfRows != this.workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.reagentContainer.iNumberOfRows)
+                        foreach (var container in detContainer.SourcePlates)
                         {
-                            throw new Exception("Invalid Reagent Plate file for the Chip Run.");
+                            newReagentContainers.Add(container as ReagentContainer);
                         }
                     }
 
-                    // A sample plate with a dispensing mapping must target the same well layout as
-                    // the chip; a plate without a mapping is not checked.
-                    if (newReagentContainer.ContainerType == eContainerType.ReagentSample && newReagentContainer.ToChipContainerMapping != null)
+                    // Every plate must pass before anything is stored, so a rejected file leaves the
+                    // model and the shown plates as they were.
+                    foreach (var newReagentContainer in newReagentContainers)
                     {
-                        if (newReagentContainer.ToChipContainerMapping.TargetPlateDefinition.SampleReagentWellLayoutID != this.workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.SampleReagentWellLayoutID)
+                        if (newReagentContainer.ContainerType == eContainerType.AssayDetector)
                         {
-                            throw new Exception("Invalid Reagent Plate file for the Chip Run.");
+                            // A detector plate must have exactly the row and column count of the
+                            // chip's reagent container.
+                            if (newReagentContainer.iNumberOfColumns != this.workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.reagentContainer.iNumberOfColumns
+                                || newReagentContainer.iNumberOfRows != this.workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.reagentContainer.iNumberOfRows)
+                            {
+                                throw new Exception("Invalid Reagent Plate file for the Chip Run.");
+                            }
+                        }
+
+                        // A sample plate with a dispensing mapping must target the same well layout as
+                        // the chip; a plate without a mapping is not checked.
+                        if (newReagentContainer.ContainerType == eContainerType.ReagentSample && newReagentContainer.ToChipContainerMapping != null)
+                        {
+                            if (newReagentContainer.ToChipContainerMapping.TargetPlateDefinition.SampleReagentWellLayoutID != this.workloadModel.PrimaryAnalysis.ChipDefinitionFile.ChipDefinitionObj.SampleReagentWellLayoutID)
+                            {
+                                throw new Exception("Invalid Reagent Plate file for the Chip Run.");
+                            }
                         }
                     }
+
+                    // Only the file name is kept, not its folder.
+                    workloadModel.PrimaryAnalysis.ReagentPlateDefinitionFileName = Path.GetFileName(chipFileSelector.FileName);
+                    // Refreshes the bound button text so it shows the new file name.
+                    bindingSourceProtocolWorkload.ResetBindings(false);
+
+                    workloadModel.PrimaryAnalysis.DetectorContainer = ContainerBase.Open(chipFileSelector.FileName) as DetectorContainer;
+
+                    // The list is swapped only after validation, so the combo box never offers plates
+                    // from a rejected file.
+                    reagentContainers = newReagentContainers;
+
+                    UpdateReagentPlates();
+
+                    this.UseWaitCursor = false;
                 }
-
-                // Only the file name is kept, not its folder.
-                workloadModel.PrimaryAnalysis.ReagentPlateDefinitionFileName = Path.GetFileName(chipFileSelector.FileName);
-                // Refreshes the bound button text so it shows the new file name.
-                bindingSourceProtocolWorkload.ResetBindings(false);
-
-                workloadModel.PrimaryAnalysis.DetectorContainer = ContainerBase.Open(chipFileSelector.FileName) as DetectorContainer;
-
-                // The list is swapped only after validation, so the combo box never offers plates
-                // from a rejected file.
-                reagentContainers = newReagentContainers;
-
-                UpdateReagentPlates();
-
-                this.UseWaitCursor = false;
-            }
-            catch (Exception ex)
-            {
-                // The wait cursor is cleared on both paths, and any failure, including a bad file,
-                // ends as a message box.
-                this.UseWaitCursor = false;
-                XtraMessageBox.Show(ex.Message);
-                return;
+                catch (Exception ex)
+                {
+                    // The wait cursor is cleared on both paths, and any failure, including a bad file,
+                    // ends as a message box.
+                    this.UseWaitCursor = false;
+                    XtraMessageBox.Show(ex.Message);
+                    return;
+                }
             }
         }
 
