@@ -24,10 +24,12 @@ namespace ProtocolEditorApp.Editors
         /// </summary>
         public void UpdateAnalysisSettings(WorkloadDataModel workloadDataModel)
         {
-            // reset tab pages & analysis types controls
+            // reset tab pages & analysis types controls, disposing the removed pages and tiles
+            xtraTabControl1.TabPages.ToList().ForEach(page => page.Dispose());
             xtraTabControl1.TabPages.Clear();
             // The tile list and the tile group are cleared together so they stay in step with the
             // tab pages built below.
+            tileBarGroupAnalysisTypes.Items.ToList().ForEach(tile => tile.Dispose());
             editorBarItems.Clear();
             tileBarGroupAnalysisTypes.Items.Clear();
 
@@ -77,7 +79,7 @@ namespace ProtocolEditorApp.Editors
             };
             page.Controls.Add(editorControl);
 
-            xtraTabPageAnalysisType.Name = analysis.AnalysisType + "_page";
+            page.Name = analysis.AnalysisType + "_page";
             page.Text = analysis.AnalysisType;
 
             page.ResumeLayout(false);
