@@ -13,22 +13,22 @@ namespace ProtocolEditorApp.Editors
         }
 
         /// <summary>
-        /// Each tile handler only records the clicked tile as tileBarNav's selection; no tab page
+        /// Each tile handler only records the clicked tile as tileBar2's selection; no tab page
         /// changes here, because xtraTabControl1 holds just the analysis page.
         /// </summary>
         private void tileBarItemSamples_ItemClick(object sender, TileItemEventArgs e)
         {
-            tileBarNav.SelectedItem = tileBarItemSamples;
+            tileBar2.SelectedItem = tileBarItemSamples;
         }
 
         private void tileBarItemAnalysis_ItemClick_1(object sender, TileItemEventArgs e)
         {
-            tileBarNav.SelectedItem = tileBarItemAnalysis;
+            tileBar2.SelectedItem = tileBarItemAnalysis;
         }
 
         private void tileBarItemAssays_ItemClick(object sender, TileItemEventArgs e)
         {
-            tileBarNav.SelectedItem = tileBarItemAssays;
+            tileBar2.SelectedItem = tileBarItemAssays;
         }
     }
 }
