@@ -61,13 +61,12 @@ namespace Fluidigm.BioMark.DataModel
     {
         /// <summary>
         /// The order in which the inlets are counted: across each row first, or down each column
-        /// first. Method1 is another name for Rows.
+        /// first.
         /// </summary>
         public enum eIndexedMethod
         {
             Rows,
-            Columns,
-            Method1 = Rows
+            Columns
         }
 
         /// <summary>

@@ -175,9 +175,9 @@ namespace ProtocolEditorApp.Workload
                     if (selectedRC.IsWellUsed(col + 1, row + 1))
                     {
                         int inletIndex = selectedRC.GetReagentInletIndex(col + 1, row + 1);
-                        if (selectedRC.IndexedMethod == ReagentContainer.eIndexedMethod.Method1)
+                        if (selectedRC.IndexedMethod == ReagentContainer.eIndexedMethod.Rows)
                         {
-                            // This overwrites the index returned by GetReagentInletIndex. Method1
+                            // This overwrites the index returned by GetReagentInletIndex. Rows
                             // counts row by row: with 12 columns, the well at col 2, row 1
                             // (zero-based) gets 1 * 12 + 2 = 14. The loop order in GetInletList
                             // must match, or the wrong inlet label is shown.
@@ -248,7 +248,7 @@ namespace ProtocolEditorApp.Workload
             int firstColumn = reagentContainer.FirstLocationColumnIndex();
             string firstRow = reagentContainer.FirstLocationRowIndex();
 
-            if (reagentContainer.IndexedMethod == ReagentContainer.eIndexedMethod.Method1)
+            if (reagentContainer.IndexedMethod == ReagentContainer.eIndexedMethod.Rows)
             {
                 for (int i = 0; i < nRows; ++i)
                 {

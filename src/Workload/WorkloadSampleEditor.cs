@@ -54,15 +54,15 @@ namespace ProtocolEditorApp.Workload
 
         private void buttonEditReagentPlate_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog chipFileSelector = new OpenFileDialog())
+            using (OpenFileDialog plateFileSelector = new OpenFileDialog())
             {
-                chipFileSelector.Filter = "Plate Definition File (*.plt)|*.plt";
-                if (chipFileSelector.ShowDialog() != DialogResult.OK) return;
+                plateFileSelector.Filter = "Plate Definition File (*.plt)|*.plt";
+                if (plateFileSelector.ShowDialog() != DialogResult.OK) return;
                 this.UseWaitCursor = true;
 
                 try
                 {
-                    DetectorContainer detContainer = ContainerBase.Open(chipFileSelector.FileName) as DetectorContainer;
+                    DetectorContainer detContainer = ContainerBase.Open(plateFileSelector.FileName) as DetectorContainer;
                     if (detContainer == null || detContainer.detectorMixContents == null) throw new Exception("Invalid Reagent Plate file");
 
                     List<ReagentContainer> newReagentContainers = new List<ReagentContainer>();
@@ -108,11 +108,11 @@ namespace ProtocolEditorApp.Workload
                     }
 
                     // Only the file name is kept, not its folder.
-                    workloadModel.PrimaryAnalysis.ReagentPlateDefinitionFileName = Path.GetFileName(chipFileSelector.FileName);
+                    workloadModel.PrimaryAnalysis.ReagentPlateDefinitionFileName = Path.GetFileName(plateFileSelector.FileName);
                     // Refreshes the bound button text so it shows the new file name.
                     bindingSourceProtocolWorkload.ResetBindings(false);
 
-                    workloadModel.PrimaryAnalysis.DetectorContainer = ContainerBase.Open(chipFileSelector.FileName) as DetectorContainer;
+                    workloadModel.PrimaryAnalysis.DetectorContainer = ContainerBase.Open(plateFileSelector.FileName) as DetectorContainer;
 
                     // The list is swapped only after validation, so the combo box never offers plates
                     // from a rejected file.
