@@ -130,7 +130,6 @@ namespace ProtocolEditorApp
 
         private void UpdatePlateWidget()
         {
-            var chip = workloadModel.PrimaryAnalysis.ChipDefinitionFile;
             // Probe types are not data-bound, so they are joined by hand. For example, the probes
             // "FAM" and "VIC" become "FAM,VIC".
             this.textEditProbeTypes.Text = string.Join(",", this.workloadModel.BiomarkXPreset.Probes);

@@ -37,8 +37,7 @@ namespace ProtocolEditorApp.Editors
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -64,7 +63,7 @@ namespace ProtocolEditorApp.Workload
                     {
                         foreach (var childContainer in detectorContainer.SourcePlates)
                         {
-                            containers.Add(childContainer as ReagentContainer);
+                            containers.Add(childContainer);
                         }
                     }
 
@@ -257,7 +256,7 @@ namespace ProtocolEditorApp.Workload
                         // Row letters are stepped from the first row's first character, so a first
                         // row of "A" with 3 rows gives A, B, C, paired with columns counted from
                         // firstColumn, e.g. "B5".
-                        char r = (char)firstRow[0];
+                        char r = firstRow[0];
                         string row = Convert.ToString((char)(i + r));
                         inletList.Add(row + (firstColumn + j).ToString());
                     }
@@ -269,7 +268,7 @@ namespace ProtocolEditorApp.Workload
                 {
                     for (int i = 0; i < nRows; ++i)
                     {
-                        char r = (char)firstRow[0];
+                        char r = firstRow[0];
                         string row = Convert.ToString((char)(i + r));
                         inletList.Add(row + (firstColumn + j).ToString());
                     }

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Fluidigm.BioMark;
@@ -77,7 +76,7 @@ namespace ProtocolEditorApp.Workload
                     {
                         foreach (var container in detContainer.SourcePlates)
                         {
-                            newReagentContainers.Add(container as ReagentContainer);
+                            newReagentContainers.Add(container);
                         }
                     }
 
